@@ -27,6 +27,14 @@ namespace Stimulsoft.Report.Dictionary
     {
         public List<StiVariable> Variables { get; } = new List<StiVariable>();
         public List<StiDataRelation> Relations { get; } = new List<StiDataRelation>();
+
+        /// <summary>
+        /// The relation of that NameInSource, the name that bands and GetParentData use.
+        /// </summary>
+        internal StiDataRelation Relation(string nameInSource)
+        {
+            return this.Relations.First(relation => relation.NameInSource == nameInSource);
+        }
     }
 
     public class StiDataColumn
@@ -122,8 +130,7 @@ namespace Stimulsoft.Report.Dictionary
         /// </summary>
         public StiDataRow GetParentData(string relationName)
         {
-            StiDataRelation relation = this.report.Dictionary.Relations.First(r => r.NameInSource == relationName);
-            return new StiDataRow(relation.GetParentRow(this.Current));
+            return new StiDataRow(this.report.Dictionary.Relation(relationName).GetParentRow(this.Current));
         }
 
         internal void Connect(StiReport report)

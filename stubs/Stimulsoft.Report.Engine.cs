@@ -82,9 +82,8 @@ namespace Stimulsoft.Report.Engine
                 source.Position = i;
                 foreach (StiDataBand detail in details)
                 {
-                    StiDataRelation relation = this.report.Dictionary.Relations.First(r => r.NameInSource == detail.DataRelationName);
                     StiDataTableSource detailSource = this.Source(detail);
-                    detailSource.Rows = relation.GetChildRows(source.Current);
+                    detailSource.Rows = this.report.Dictionary.Relation(detail.DataRelationName).GetChildRows(source.Current);
                     detailSource.Position = 0;
                 }
                 if (group != null && (i == 0 || !Equals(keys[i], keys[i - 1])))
