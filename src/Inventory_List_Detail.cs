@@ -754,11 +754,11 @@ namespace Reports
             e.Value = ToString(sender, InventoryCost.EntityName, true);
         }
         /// <summary>
-        /// QtyOnHand prints with no decimals.
+        /// The transaction's Qty prints under "In/(Out)" with no decimals.
         /// </summary>
         public void Text29__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text29.TextFormat.Format(CheckExcelValue(sender, InventoryCost.QtyOnHand));
+            e.Value = Text29.TextFormat.Format(CheckExcelValue(sender, InventoryCost.Qty));
         }
         /// <summary>
         /// BeforePrint handler. When the InventoryCostDetail source holds any rows, this value cell

@@ -37,7 +37,7 @@ namespace Reports.Tests
         [Fact]
         public void HeaderPrintsCompanyTitleAndPeriod()
         {
-            this.Cost("A001", 2, "T1", 12, 3.50m, 12, 42m);
+            this.Cost("A001", 2, "T1", 12, 12, 3.50m, 12, 42m);
 
             Assert.Equal(Header, this.Render()[0].Take(5));
         }
@@ -45,10 +45,10 @@ namespace Reports.Tests
         [Fact]
         public void RowsComeByDateAndAGroupStartsWhereTheCodeChanges()
         {
-            this.Cost("A001", 9, "T4", 2, 1m, 2, 2m);
-            this.Cost("B002", 6, "T3", 3, 1.25m, 4, 5m);
-            this.Cost("A001", 2, "T1", 12, 3.50m, 12, 42m);
-            this.Cost("B002", 5, "T2", 1, 1m, 1, 1m);
+            this.Cost("A001", 9, "T4", 2, 2, 1m, 2, 2m);
+            this.Cost("B002", 6, "T3", 5, 3, 1.25m, 4, 5m);
+            this.Cost("A001", 2, "T1", 12, 12, 3.50m, 12, 42m);
+            this.Cost("B002", 5, "T2", 1, 1, 1m, 1, 1m);
 
             Assert.Equal(new[]
             {
@@ -57,7 +57,7 @@ namespace Reports.Tests
                 "Total | 12 | 42.00",
                 "B002 | Name | Desc",
                 "05/12/14 | T2 | GR | Supplier | 1.00 | 1 | 1 | 1.00",
-                "06/12/14 | T3 | GR | Supplier | 1.25 | 3 | 3 | 3.75",
+                "06/12/14 | T3 | GR | Supplier | 1.25 | 5 | 3 | 3.75",
                 "Total | 1 | 1.00",
                 "A001 | Name | Desc",
                 "09/12/14 | T4 | GR | Supplier | 1.00 | 2 | 2 | 2.00",
@@ -69,7 +69,7 @@ namespace Reports.Tests
         [Fact]
         public void CostLinesPrintUnderTheirRowInRunningOrderAndHideItsInHandCells()
         {
-            this.Cost("A001", 2, "T1", 10, 2m, 1, 2m);
+            this.Cost("A001", 2, "T1", 10, 1, 2m, 1, 2m);
             this.Line("T1", 2, "S2", 5, null, null);
             this.Line("T1", 1, "S1", 4, 6m, 12m);
             this.Line("T1", 3, "S3", 1, 0m, 0m, invId: 2);
@@ -88,9 +88,9 @@ namespace Reports.Tests
         [Fact]
         public void ItemTotalsTakeTheBalancesOfTheRowCurrentWhenTheHeaderPrinted()
         {
-            this.Cost("A001", 2, "T1", 12, 35m, 12, 420m);
-            this.Cost("A001", 3, "T2", 5, 20m, 17, 520m);
-            this.Cost("B002", 4, "T3", 1234, 1m, 1234, 1234.5m);
+            this.Cost("A001", 2, "T1", 12, 12, 35m, 12, 420m);
+            this.Cost("A001", 3, "T2", 5, 5, 20m, 17, 520m);
+            this.Cost("B002", 4, "T3", 1234, 1234, 1m, 1234, 1234.5m);
 
             List<string> lines = this.Render()[0];
 
@@ -100,9 +100,9 @@ namespace Reports.Tests
         [Fact]
         public void GrandTotalAddsEveryRowAndStartsAgainOnEachRender()
         {
-            this.Cost("A001", 2, "T1", 1, 1m, 1, 100m);
-            this.Cost("A001", 3, "T2", 1, 1m, 1, 250.50m);
-            this.Cost("B002", 4, "T3", 1, 1m, 1, 49.50m);
+            this.Cost("A001", 2, "T1", 1, 1, 1m, 1, 100m);
+            this.Cost("A001", 3, "T2", 1, 1, 1m, 1, 250.50m);
+            this.Cost("B002", 4, "T3", 1, 1, 1m, 1, 49.50m);
 
             Assert.Equal("Grand Total | 400.00", this.Render()[0].Last());
             Assert.Equal("Grand Total | 400.00", this.Render()[0].Last());
@@ -113,7 +113,7 @@ namespace Reports.Tests
         {
             for (int i = 0; i < 70; i++)
             {
-                this.Cost("A001", 1 + i / 3, "T" + i, 1, 1m, 1, 1m);
+                this.Cost("A001", 1 + i / 3, "T" + i, 1, 1, 1m, 1, 1m);
             }
 
             List<List<string>> pages = this.Render();
@@ -128,8 +128,8 @@ namespace Reports.Tests
         [Fact]
         public void CostLineReachesItsParentRowThroughTheRelation()
         {
-            this.Cost("A001", 2, "T1", 10, 2m, 6, 12m);
-            this.Cost("A001", 3, "T2", 3, 4m, 2, 8m);
+            this.Cost("A001", 2, "T1", 10, 10, 2m, 6, 12m);
+            this.Cost("A001", 3, "T2", 3, 3, 4m, 2, 8m);
             this.Line("T2", 1, "S1", 1, 2m, 8m);
             this.Line("T1", 1, "S2", 4, 6m, 12m);
             List<string> parents = new List<string>();
@@ -144,7 +144,7 @@ namespace Reports.Tests
         [Fact]
         public void DataUnderAnotherNamePrintsOnlyThePageHeader()
         {
-            this.Cost("A001", 2, "T1", 12, 3.50m, 12, 42m);
+            this.Cost("A001", 2, "T1", 12, 12, 3.50m, 12, 42m);
 
             List<List<string>> pages = this.Render("Inventory");
 
@@ -152,11 +152,11 @@ namespace Reports.Tests
             Assert.Equal(Header, pages[0]);
         }
 
-        private void Cost(string code, int day, string id, decimal qtyOnHand, decimal unitPrice, decimal qtyOnHandBalance, decimal costBalance)
+        private void Cost(string code, int day, string id, decimal qty, decimal qtyOnHand, decimal unitPrice, decimal qtyOnHandBalance, decimal costBalance)
         {
             this.Add("InventoryCost", "CompId", 1, "InvId", 1, "Code", code, "Name", "Name", "Description", "Desc",
                 "TransactionUniqueId", id, "DocumentNo", id, "TransactionDate", new DateTime(2014, 12, day), "DocumentTypeShortName", "GR",
-                "EntityName", "Supplier", "QtyOnHand", qtyOnHand, "UnitPrice", unitPrice, "QtyOnHandBalance", qtyOnHandBalance, "CostBalance", costBalance);
+                "EntityName", "Supplier", "Qty", qty, "QtyOnHand", qtyOnHand, "UnitPrice", unitPrice, "QtyOnHandBalance", qtyOnHandBalance, "CostBalance", costBalance);
         }
 
         private void Line(string sellUnder, int runningNo, string id, decimal qty, decimal? accQty, decimal? costBalance, int invId = 1)
